@@ -1,10 +1,6 @@
 using System;
-using System.CodeDom.Compiler;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Ink;
-using System.Windows.Markup;
-using System.Windows.Media.Animation;
 using System.Data;
 using ExtendedGrid.ExtendedGridControl;
 
